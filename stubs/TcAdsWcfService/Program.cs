@@ -96,35 +96,35 @@ namespace TcAdsWcf_Sample08.TwinCAT.Ads.Wcf.StandIn {
             context.Response.Close();
         }
 
-        object Call(string operation, Arguments a) {
-            CheckTarget(a.Get<string>("netId"), a.Get<int>("port"));
+        object Call(string operation, Arguments arguments) {
+            CheckTarget(arguments.Get<string>("netId"), arguments.Get<int>("port"));
             switch (operation) {
                 case "Read1":
-                    return Variable(a.Get<string>("variableName"), a.Get<int>("length")).ToArray();
+                    return Variable(arguments.Get<string>("variableName"), arguments.Get<int>("length")).ToArray();
                 case "Read2": case "Read3":
-                    return Memory(a.Get<long>("indexGroup"), a.Get<long>("indexOffset"), a.Get<int>("length")).ToArray();
+                    return Memory(arguments.Get<long>("indexGroup"), arguments.Get<long>("indexOffset"), arguments.Get<int>("length")).ToArray();
                 case "Write1": case "Write4": {
-                    var data = a.Data("buffer", "offset", "length");
-                    data.CopyTo(Variable(a.Get<string>("variableName"), data.Count));
+                    var data = arguments.Data("buffer", "offset", "length");
+                    data.CopyTo(Variable(arguments.Get<string>("variableName"), data.Count));
                     return null;
                 }
                 case "Write2": case "Write3": case "Write5": case "Write6": {
-                    var data = a.Data("buffer", "offset", "length");
-                    data.CopyTo(Memory(a.Get<long>("indexGroup"), a.Get<long>("indexOffset"), data.Count));
+                    var data = arguments.Data("buffer", "offset", "length");
+                    data.CopyTo(Memory(arguments.Get<long>("indexGroup"), arguments.Get<long>("indexOffset"), data.Count));
                     return null;
                 }
                 case "Write7": case "Write8":
-                    Memory(a.Get<long>("indexGroup"), a.Get<long>("indexOffset"), 0);
+                    Memory(arguments.Get<long>("indexGroup"), arguments.Get<long>("indexOffset"), 0);
                     return null;
                 case "ReadWrite1": case "ReadWrite2": case "ReadWrite3": case "ReadWrite4":
-                    return ReadWrite(a.Get<long>("indexGroup"), a.Get<int>("rdLength"), a.Data("wrbuffer", "wrOffset", "wrLength"));
+                    return ReadWrite(arguments.Get<long>("indexGroup"), arguments.Get<int>("rdLength"), arguments.Data("wrbuffer", "wrOffset", "wrLength"));
                 case "ReadState":
                     return state;
                 case "WriteControl2":
-                    a.Data("buffer", "offset", "length");
+                    arguments.Data("buffer", "offset", "length");
                     goto case "WriteControl1";
                 case "WriteControl1": {
-                    var requested = a.Get<StateInfo>("stateInfo");
+                    var requested = arguments.Get<StateInfo>("stateInfo");
                     state.AdsState = requested.AdsState;
                     state.DeviceState = requested.DeviceState;
                     return null;
